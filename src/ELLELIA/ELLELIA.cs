@@ -9,6 +9,8 @@ using System.Xml.Serialization;
 
 namespace ELLELIA
 {
+	public delegate void FileTransferEvent(object sender, FileTransferArgs e);
+
 	public class FileTransferArgs : System.EventArgs
 	{
 	

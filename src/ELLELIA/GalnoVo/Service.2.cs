@@ -72,13 +72,13 @@ namespace ELLELIA.GalnoVo {
         private void OnCheckUserSettingsOperationCompleted(object arg) {
             // When the field tested here is null, the completed results, including any error, are
             // dropped without being raised or thrown.
-            if ((this.r != null)) {
+            if ((this.CheckUserSettingsCompleted != null)) {
                 // arg is always the InvokeCompletedEventArgs posted by InvokeAsync for the
                 // delegate set above, so this cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on exactly as received; this method does not
                 // inspect them.
-                this.r(this, new CheckUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckUserSettingsCompleted(this, new CheckUserSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnCheckUserAndEmailOperationCompleted(object arg) {
             // With a null field here, the result of this call, including a fault, is discarded.
-            if ((this.s != null)) {
+            if ((this.CheckUserAndEmailCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new CheckUserAndEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckUserAndEmailCompleted(this, new CheckUserAndEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +200,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnRegisterUserExOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.t != null)) {
+            if ((this.RegisterUserExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new RegisterUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterUserExCompleted(this, new RegisterUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnRegisterUserNewOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.u != null)) {
+            if ((this.RegisterUserNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new RegisterUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterUserNewCompleted(this, new RegisterUserNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnRegisterUserNewWithOrgOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.v != null)) {
+            if ((this.RegisterUserNewWithOrgCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new RegisterUserNewWithOrgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RegisterUserNewWithOrgCompleted(this, new RegisterUserNewWithOrgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +380,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnSetDocumentDataOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.w != null)) {
+            if ((this.SetDocumentDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new SetDocumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentDataCompleted(this, new SetDocumentDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnSetDocumentDataExOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.x != null)) {
+            if ((this.SetDocumentDataExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new SetDocumentDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentDataExCompleted(this, new SetDocumentDataExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnSetPermissionsExOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.y != null)) {
+            if ((this.SetPermissionsExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new SetPermissionsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPermissionsExCompleted(this, new SetPermissionsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -579,9 +579,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnSetPermissionsOperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.z != null)) {
+            if ((this.SetPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new SetPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPermissionsCompleted(this, new SetPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -655,9 +655,9 @@ namespace ELLELIA.GalnoVo {
         
         private void OnSetPermissions1OperationCompleted(object arg) {
             // A null field here drops the result and any error of this call.
-            if ((this.aa != null)) {
+            if ((this.SetPermissions1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new SetPermissions1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPermissions1Completed(this, new SetPermissions1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

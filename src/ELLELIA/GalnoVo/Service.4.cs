@@ -78,9 +78,9 @@ namespace ELLELIA.GalnoVo {
         /// is dropped without notice, including any Error or Cancelled flag it carries.
         /// </summary>
         private void OnCreateAuthCodesForDocumentsOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.CreateAuthCodesForDocumentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new CreateAuthCodesForDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateAuthCodesForDocumentsCompleted(this, new CreateAuthCodesForDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace ELLELIA.GalnoVo {
         /// dropped.
         /// </summary>
         private void OnCreateAuthCodesForDocumentsExOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.CreateAuthCodesForDocumentsExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new CreateAuthCodesForDocumentsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateAuthCodesForDocumentsExCompleted(this, new CreateAuthCodesForDocumentsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnAuthoriseDocumentExOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.AuthoriseDocumentExCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new AuthoriseDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthoriseDocumentExCompleted(this, new AuthoriseDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnAuthoriseDocumentNewOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.AuthoriseDocumentNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new AuthoriseDocumentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthoriseDocumentNewCompleted(this, new AuthoriseDocumentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnInsertBlankUsersOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.InsertBlankUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new InsertBlankUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertBlankUsersCompleted(this, new InsertBlankUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnLogErrorToDBOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.LogErrorToDBCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new LogErrorToDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogErrorToDBCompleted(this, new LogErrorToDBCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnUploadNewClientOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.UploadNewClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new UploadNewClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadNewClientCompleted(this, new UploadNewClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnDeleteClientOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.DeleteClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new DeleteClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteClientCompleted(this, new DeleteClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnDownloadLatestClientOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.DownloadLatestClientCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new DownloadLatestClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadLatestClientCompleted(this, new DownloadLatestClientCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,9 +544,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnGetMaxVersionNoOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.GetMaxVersionNoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetMaxVersionNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxVersionNoCompleted(this, new GetMaxVersionNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace ELLELIA.GalnoVo {
         }
         
         private void OnGetMaxVersionNoNewOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.GetMaxVersionNoNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetMaxVersionNoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMaxVersionNoNewCompleted(this, new GetMaxVersionNoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

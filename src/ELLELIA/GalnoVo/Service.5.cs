@@ -10,13 +10,13 @@ namespace ELLELIA.GalnoVo {
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnGetDLVersionOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.GetDLVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new GetDLVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDLVersionCompleted(this, new GetDLVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://publisher.example/UploadDownloader", RequestNamespace="http://publisher.example/", ResponseNamespace="http://publisher.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/UploadDownloader", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UploadDownloader(int nUserID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] bPass, int nMajor, int nMinor, System.DateTime dtDate, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] data, out string sError) {
             object[] results = this.Invoke("UploadDownloader", new object[] {
                         nUserID,
@@ -63,13 +63,13 @@ namespace ELLELIA.GalnoVo {
         }
 
         private void OnUploadDownloaderOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.UploadDownloaderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new UploadDownloaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UploadDownloaderCompleted(this, new UploadDownloaderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://publisher.example/DeleteDL", RequestNamespace="http://publisher.example/", ResponseNamespace="http://publisher.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/DeleteDL", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteDL(int nUserID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] bPass, int nMajor, int nMinor, out string sError) {
             object[] results = this.Invoke("DeleteDL", new object[] {
                         nUserID,
@@ -110,13 +110,13 @@ namespace ELLELIA.GalnoVo {
         }
 
         private void OnDeleteDLOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.DeleteDLCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new DeleteDLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDLCompleted(this, new DeleteDLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://publisher.example/DownloadLatestDLer", RequestNamespace="http://publisher.example/", ResponseNamespace="http://publisher.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/DownloadLatestDLer", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] DownloadLatestDLer(int nUserID, out string sError) {
             object[] results = this.Invoke("DownloadLatestDLer", new object[] {
@@ -149,13 +149,13 @@ namespace ELLELIA.GalnoVo {
         }
 
         private void OnDownloadLatestDLerOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.DownloadLatestDLerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new DownloadLatestDLerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DownloadLatestDLerCompleted(this, new DownloadLatestDLerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://publisher.example/AuthoriseDocument", RequestNamespace="http://publisher.example/", ResponseNamespace="http://publisher.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/AuthoriseDocument", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool AuthoriseDocument(int nDocumentID, int nUserID, out string sError) {
             object[] results = this.Invoke("AuthoriseDocument", new object[] {
                         nDocumentID,
@@ -190,9 +190,9 @@ namespace ELLELIA.GalnoVo {
         }
 
         private void OnAuthoriseDocumentOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.AuthoriseDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new AuthoriseDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AuthoriseDocumentCompleted(this, new AuthoriseDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -218,7 +218,7 @@ namespace ELLELIA.GalnoVo {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://publisher.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://calnodex.co.uk/")]
     public class DocUser {
         
         private int m_nIDField;
@@ -560,7 +560,7 @@ namespace ELLELIA.GalnoVo {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://publisher.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://calnodex.co.uk/")]
     public class DocInfo {
         
         private int m_nIDField;

@@ -280,5 +280,29 @@ namespace ELLELIA.GalnoVo {
         public event AuthoriseDocumentExCompletedEventHandler AuthoriseDocumentExCompleted;
 
         public event AuthoriseDocumentNewCompletedEventHandler AuthoriseDocumentNewCompleted;
+        
+        public event InsertBlankUsersCompletedEventHandler InsertBlankUsersCompleted;
+        
+        public event LogErrorToDBCompletedEventHandler LogErrorToDBCompleted;
+        
+        public event UploadNewClientCompletedEventHandler UploadNewClientCompleted;
+        
+        public event DeleteClientCompletedEventHandler DeleteClientCompleted;
+        
+        public event DownloadLatestClientCompletedEventHandler DownloadLatestClientCompleted;
+        
+        public event GetMaxVersionNoCompletedEventHandler GetMaxVersionNoCompleted;
+        
+        public event GetMaxVersionNoNewCompletedEventHandler GetMaxVersionNoNewCompleted;
+        
+        public event GetDLVersionCompletedEventHandler GetDLVersionCompleted;
+        
+        public event UploadDownloaderCompletedEventHandler UploadDownloaderCompleted;
+        
+        public event DeleteDLCompletedEventHandler DeleteDLCompleted;
+        
+        public event DownloadLatestDLerCompletedEventHandler DownloadLatestDLerCompleted;
+        
+        public event AuthoriseDocumentCompletedEventHandler AuthoriseDocumentCompleted;
     }
 }

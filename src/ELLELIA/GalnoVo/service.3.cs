@@ -103,7 +103,7 @@ namespace ELLELIA.GalnoVo {
         /// as the SetPermissions3Result element. The first argument is the SOAPAction header sent
         /// with the request.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/SetPermissions3", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/SetPermissions3", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool SetPermissions3(int[] aUserID, int[] aDocID, int nOpenCount, int nPrintCount, int nPagesCount, bool bNotify, System.DateTime dtStart, System.DateTime dtExpiry, int nUsePassword, int nAllowNetworkPrinting, int nEnableClipboard, int nBlockGrabbers, out string sError) {
             // The array is matched to the parameters of this method by position, so its order must
             // follow the signature exactly. Swapping two int settings still compiles but sends
@@ -201,7 +201,7 @@ namespace ELLELIA.GalnoVo {
         /// The DataSet comes back through the XML serializer, schema included, so its tables and
         /// columns are whatever the service sends.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetPermission", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetPermission", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetPermission(int nUserID, int nDocID, out string sError) {
             object[] results = this.Invoke("GetPermission", new object[] {
                         nUserID,
@@ -249,7 +249,7 @@ namespace ELLELIA.GalnoVo {
         /// aDocID goes out as a repeated element under the wrapper. An empty array sends no ID
         /// elements at all.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/DeleteDocuments", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/DeleteDocuments", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool DeleteDocuments(int[] aDocID, out string sError) {
             object[] results = this.Invoke("DeleteDocuments", new object[] {
                         aDocID});
@@ -292,7 +292,7 @@ namespace ELLELIA.GalnoVo {
         /// sLimitType is sent as given. The values the service accepts are not checked on this
         /// side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/CheckLimits", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/CheckLimits", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool CheckLimits(int nUserID, string sLimitType, out string sError) {
             object[] results = this.Invoke("CheckLimits", new object[] {
                         nUserID,
@@ -338,7 +338,7 @@ namespace ELLELIA.GalnoVo {
         /// di is written by XmlSerializer, so only its public serializable members reach the
         /// service.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/SetDocumentInfo", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/SetDocumentInfo", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int SetDocumentInfo(DocInfo di, out string sError) {
             object[] results = this.Invoke("SetDocumentInfo", new object[] {
                         di});
@@ -377,7 +377,7 @@ namespace ELLELIA.GalnoVo {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetDocumentInfo", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetDocumentInfo", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public DocInfo GetDocumentInfo(int nDocumentID, out string sError) {
             object[] results = this.Invoke("GetDocumentInfo", new object[] {
                         nDocumentID});
@@ -421,7 +421,7 @@ namespace ELLELIA.GalnoVo {
         /// dVersion is sent as an XML double. A value such as 1.1 has no exact binary form, so
         /// sending and comparing versions relies on the same double on both sides.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/CheckDocumentVersion", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/CheckDocumentVersion", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public double CheckDocumentVersion(string sDocName, double dVersion, out string sError) {
             object[] results = this.Invoke("CheckDocumentVersion", new object[] {
                         sDocName,
@@ -467,7 +467,7 @@ namespace ELLELIA.GalnoVo {
         /// The document bytes travel as base64 text inside the XML. A document of n bytes takes
         /// about 4n/3 characters, so 3 MB arrives as about 4 MB of text, all held in memory.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetDocument", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetDocument", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetDocument(int nDocumentID, int nUserID, out string sError) {
             object[] results = this.Invoke("GetDocument", new object[] {
@@ -516,7 +516,7 @@ namespace ELLELIA.GalnoVo {
         /// Same wire shape as GetDocument: base64 return value and the same two parameters in the
         /// same order.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetDocumentEx", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetDocumentEx", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetDocumentEx(int nDocumentID, int nUserID, out string sError) {
             object[] results = this.Invoke("GetDocumentEx", new object[] {
@@ -562,7 +562,7 @@ namespace ELLELIA.GalnoVo {
         /// <summary>
         /// Same call shape as GetDocument, under its own action and element names.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetDocumentUninitialised", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetDocumentUninitialised", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetDocumentUninitialised(int nDocumentID, int nUserID, out string sError) {
             object[] results = this.Invoke("GetDocumentUninitialised", new object[] {
@@ -610,7 +610,7 @@ namespace ELLELIA.GalnoVo {
         /// encoded. The order of nPartNo and bAddTransaction must follow this signature, because
         /// element names come from it.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docservice.example/GetDocumentPart", RequestNamespace="http://docservice.example/", ResponseNamespace="http://docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://calnodex.co.uk/GetDocumentPart", RequestNamespace="http://calnodex.co.uk/", ResponseNamespace="http://calnodex.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetDocumentPart(int nDocumentID, int nUserID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] password, int nPartNo, bool bAddTransaction, out string sError) {
             // Five arguments in signature order: document, user, password, part number, then the
