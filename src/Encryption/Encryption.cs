@@ -427,6 +427,7 @@ namespace Encryption
 				{
 					sError = e.Message;		
 				}				
+				cs = null;	// its Close would decrypt the failed final block again and throw
 				return null;
 			}
 			finally
