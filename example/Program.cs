@@ -3,6 +3,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Threading;
 using ELLELIA;
@@ -66,6 +67,10 @@ class Program
 
 		bool bEnded = done.WaitOne(30000);
 		Console.WriteLine(bEnded ? "Upload finished" : "Upload timed out");
+
+		byte[] held = new ELLELIA.GalnoVo.Service().GetDocument(nID, 7, out sError);
+		Console.WriteLine("The service holds {0} bytes, the encrypted document: {1} {2}", held == null ? 0 : held.Length,
+			held != null && held.SequenceEqual(me.Encrypt(File.ReadAllBytes(sDoc), out sError)), sError);
 		return bEnded && nID > 0 ? 0 : 1;
 	}
 }
