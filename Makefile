@@ -7,6 +7,8 @@ PACKAGES ?= $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)
 XUNIT := $(PACKAGES)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 SERVICE := mono stubs/DocService/$(OUT)/DocService.exe
 WAIT := for i in $$(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/8614) 2>/dev/null && break; sleep 0.1; done
+# runs a command with the service stand-in started for it, and ends with the command's exit code
+WITH_SERVICE = $(SERVICE) & pid=$$!; $(WAIT); $(1); rc=$$?; kill $$pid; exit $$rc
 
 .PHONY: build test example
 
@@ -16,7 +18,7 @@ build:
 	dotnet build stubs/DocService -c $(CONFIG)
 
 test: build
-	$(SERVICE) & pid=$$!; $(WAIT); mono $(XUNIT) tests/ELLELIA.Tests/$(OUT)/ELLELIA.Tests.dll -noshadow; rc=$$?; kill $$pid; exit $$rc
+	$(call WITH_SERVICE,mono $(XUNIT) tests/ELLELIA.Tests/$(OUT)/ELLELIA.Tests.dll -noshadow)
 
 example: build
-	$(SERVICE) & pid=$$!; $(WAIT); mono example/$(OUT)/Example.exe; rc=$$?; kill $$pid; exit $$rc
+	$(call WITH_SERVICE,mono example/$(OUT)/Example.exe)
