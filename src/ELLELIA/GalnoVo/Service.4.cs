@@ -74,7 +74,7 @@ namespace ELLELIA.GalnoVo {
         }
         
         /// <summary>
-        /// arg is the InvokeCompletedEventArgs built by InvokeAsync. When bc is null the completion
+        /// arg is the InvokeCompletedEventArgs built by InvokeAsync. When CreateAuthCodesForDocumentsCompleted is null the completion
         /// is dropped without notice, including any Error or Cancelled flag it carries.
         /// </summary>
         private void OnCreateAuthCodesForDocumentsOperationCompleted(object arg) {
@@ -136,7 +136,7 @@ namespace ELLELIA.GalnoVo {
         }
         
         /// <summary>
-        /// As with the other completion handlers, when bd is null the result and any error are
+        /// As with the other completion handlers, when CreateAuthCodesForDocumentsExCompleted is null the result and any error are
         /// dropped.
         /// </summary>
         private void OnCreateAuthCodesForDocumentsExOperationCompleted(object arg) {
