@@ -66,6 +66,10 @@ namespace Encryption
 				{
         	  	  fs.Close();
 				}
+				if (fsEnc != null)
+				{
+					fsEnc.Close();
+				}
 				GC.Collect();
 			}        	
 		}
@@ -117,6 +121,10 @@ namespace Encryption
 				if (fs != null)
 				{
         	  	  fs.Close();
+				}
+				if (fsEnc != null)
+				{
+					fsEnc.Close();
 				}
 				GC.Collect();
 			}       	
@@ -689,6 +697,7 @@ namespace Encryption
 					m_key[i1 + 16] = binHCKS[i1];
 				}
 
+				m_bKeysOK = true;
 				return true;
             }
 

@@ -63,6 +63,10 @@ public class EncryptionTests
 		byte[] enc = new NewEncryption(hckd, hcks).Encrypt(new byte[] { 1, 2 }, out sError);
 		Assert.Equal(new byte[] { 1, 2 }, new NewEncryption(hckd, hcks).Decrypt(enc, out sError));
 		Assert.Null(new NewEncryption(hcks, hckd).Decrypt(enc, out sError));
+
+		NewEncryption later = new NewEncryption();
+		Assert.True(later.GenerateKey(hckd, hcks));
+		Assert.Equal(enc, later.Encrypt(new byte[] { 1, 2 }, out sError));
 	}
 
 	[Fact]
