@@ -138,6 +138,7 @@ namespace ELLELIA
 				//
 				// encrypt data
 				//
+				byte []		docDataHCK = m_docData;
 				m_docData = null;
 				GC.Collect();
 				
@@ -145,6 +146,7 @@ namespace ELLELIA
 
 				if (m_docData == null)
 				{
+					m_docData = docDataHCK;
 					return false;
 				}
         		
@@ -194,10 +196,6 @@ namespace ELLELIA
 			
 			try
 			{
-				fs = new FileStream(sFile, FileMode.Create, FileAccess.Write);           
-
-				bw = new BinaryWriter(fs);            
-
 				if (m_addInfo == null || m_addInfo.Length < 128)
 				{
 					m_addInfo = new byte[128];
@@ -208,15 +206,6 @@ namespace ELLELIA
 				}
 				
 				
-				// header
-                // ident
-                Byte [] 	bIdent = {0x44, 0x52, 0x55, 0x4D, 0x4C, 0x49, 0x4E, 0x20}; // 'CYRINEX'
-       			bw.Write(bIdent, 0, 8);
-
-				// version
-				bw.Write(m_nVersionMajor);
-				bw.Write(m_nVersionMinor);
-
 				//
 				// note for encryption type in binary header
 				//
@@ -287,6 +276,7 @@ namespace ELLELIA
 						
 						if (Recode(binHardwareCipherKeyServer, binHCKS, sD, sW, nUserID, out sError) == false)
 						{
+							binHardwareCipherKeyServer.CopyTo(m_addInfo, 1);	// keep the key for a retry
 							sError = sError + " 2";
 							return false;
 						}
@@ -302,6 +292,19 @@ namespace ELLELIA
 					data_final = m_docData;
 				}
 				
+				fs = new FileStream(sFile, FileMode.Create, FileAccess.Write);           
+
+				bw = new BinaryWriter(fs);            
+
+				// header
+                // ident
+                Byte [] 	bIdent = {0x44, 0x52, 0x55, 0x4D, 0x4C, 0x49, 0x4E, 0x20}; // 'CYRINEX'
+       			bw.Write(bIdent, 0, 8);
+
+				// version
+				bw.Write(m_nVersionMajor);
+				bw.Write(m_nVersionMinor);
+
 				//
 				// save additional info
 				//
@@ -566,6 +569,7 @@ namespace ELLELIA
 				// create a dataset from result
 				//
             	BinaryFormatter		bf = new BinaryFormatter();
+            	bf.Binder = new DocInfoBinder();
 
                 MemoryStream            ms = new MemoryStream(docInfoPlain);
 
@@ -745,6 +749,27 @@ namespace ELLELIA
 					fs.Close();
 				}
 			}			
+		}
+
+		//
+		// document info is a DataSet: let its reader create no other types
+		// than those that a DataSet is written with, in either remoting format
+		//
+		private class DocInfoBinder : System.Runtime.Serialization.SerializationBinder
+		{
+			private static Type []	s_types = {typeof(System.Version), typeof(System.Collections.ArrayList),
+										typeof(System.Collections.BitArray), typeof(System.Collections.Hashtable)};
+
+			public override Type BindToType(string sAssemblyName, string sTypeName)
+			{
+				Type	t = Type.GetType(sTypeName + ", " + sAssemblyName, true);
+
+				if (typeof(DataSet).IsAssignableFrom(t) || t.Assembly == typeof(DataSet).Assembly || Array.IndexOf(s_types, t) >= 0)
+				{
+					return t;
+				}
+				throw new System.Runtime.Serialization.SerializationException("Not a document info type: " + sTypeName);
+			}
 		}
 	}
 }

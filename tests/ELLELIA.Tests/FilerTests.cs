@@ -67,8 +67,10 @@ public class FilerTests
 		Assert.Equal(Content, new DocEncryption("domain", "station", 7).Decrypt(loaded.DocData, out sError));
 		Assert.Equal(new byte[16], loaded.AdditionalInfo.Skip(1).Take(16));
 
+		byte[] saved = File.ReadAllBytes(sFile);
 		filer.DocData = Content;
 		Assert.False(filer.Save(sFile, "domain", "station", 7, hcks, out sError));
+		Assert.Equal(saved, File.ReadAllBytes(sFile));
 	}
 
 	[Fact]
