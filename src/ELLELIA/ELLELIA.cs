@@ -104,6 +104,12 @@ namespace ELLELIA
 						sError = "Cannot read file '" + di.m_sName + "'";
 						return -1;
 					}
+					fs.Close();
+				}
+				else
+				{
+					sError = "Cannot read file '" + di.m_sName + "'";
+					return -1;
 				}
 				
 				//
@@ -133,6 +139,12 @@ namespace ELLELIA
 						//
 						UploadDocumentData(nUserID, nID, data, out sError);
 	
+						if (sError != "")
+						{
+							Notify(FileTransferArgs.EVENT_ERROR, "Upload Error:" + sError);
+							
+							return -2;
+						}
 					}
 					else if (nID < 0)
 					{
@@ -174,7 +186,7 @@ namespace ELLELIA
 				}
 				m_asyncResult = m_ws.BeginSetDocumentDataEx(nUserID, nDocumentID, 
 													encData, 
-													new AsyncCallback(DocUploaded), null);
+													new AsyncCallback(DocUploaded), m_ws);
 				Trace.WriteLine("Started");
            }
 			catch(Exception e)
@@ -187,10 +199,11 @@ namespace ELLELIA
         private void DocUploaded(IAsyncResult res)
         {
             string  sError = "";
+			ELLELIA.GalnoVo.Service		ws = (ELLELIA.GalnoVo.Service)res.AsyncState;
 			
 			try
 			{
-				int r = m_ws.EndSetDocumentData(res, out sError);
+				int r = ws.EndSetDocumentData(res, out sError);
 				
 				Trace.WriteLine("Ended with: " + r.ToString());
 				
@@ -209,7 +222,7 @@ namespace ELLELIA
 			}                	
 			finally
 			{
-				m_ws = null;
+				System.Threading.Interlocked.CompareExchange(ref m_ws, null, ws);
 			}
         }
  

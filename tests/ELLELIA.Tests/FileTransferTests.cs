@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using ELLELIA;
 using ELLELIA.GalnoVo;
@@ -9,19 +10,24 @@ using Xunit;
 // These run against the document service stand-in (stubs/DocService), which the README's test command starts.
 public class FileTransferTests
 {
-	private static List<FileTransferArgs> Upload(DocInfo di, string sURL, out int nID, out string sError)
+	// uploads the documents one after another on one FileTransfer and waits for each one's last event
+	private static List<FileTransferArgs> Upload(string sURL, out int nID, out string sError, params DocInfo[] docs)
 	{
 		List<FileTransferArgs> events = new List<FileTransferArgs>();
-		ManualResetEvent done = new ManualResetEvent(false);
+		CountdownEvent done = new CountdownEvent(docs.Length);
 		FileTransfer ft = new FileTransfer();
 		ft.FileTransferHandler += delegate(object sender, FileTransferArgs e)
 		{
-			events.Add(e);
+			lock (events)
+				events.Add(e);
 			if (e.Type != FileTransferArgs.EVENT_START)
-				done.Set();
+				done.Signal();
 		};
-		nID = ft.UploadDocument(5, di, sURL, out sError);
-		done.WaitOne(30000);
+		nID = 0;
+		sError = "";
+		foreach (DocInfo di in docs)
+			nID = ft.UploadDocument(5, di, sURL, out sError);
+		done.Wait(30000);
 		return events;
 	}
 
@@ -41,13 +47,17 @@ public class FileTransferTests
 		string sError;
 		byte[] data = { 10, 20, 30, 40 };
 		Service ws = new Service();
+		DocInfo first = NewDocInfo("first.doc", new byte[] { 1 });
 
-		List<FileTransferArgs> events = Upload(NewDocInfo("upload.doc", data), ws.Url, out nID, out sError);
+		// the second upload starts while the first one's data is still under way
+		List<FileTransferArgs> events = Upload(ws.Url, out nID, out sError, first, NewDocInfo("upload.doc", data));
 
 		Assert.True(nID > 0, sError);
-		Assert.Equal(new[] { FileTransferArgs.EVENT_START, FileTransferArgs.EVENT_END }, events.ConvertAll(e => e.Type));
+		Assert.Equal(new[] { FileTransferArgs.EVENT_START, FileTransferArgs.EVENT_START, FileTransferArgs.EVENT_END,
+			FileTransferArgs.EVENT_END }, events.ConvertAll(e => e.Type).OrderBy(t => t));
 		Assert.Equal("upload.doc", ws.GetDocumentInfo(nID, out sError).m_sName);
 		Assert.Equal(new MyEncryption().Encrypt(data, out sError), ws.GetDocument(nID, 5, out sError));
+		File.WriteAllBytes(first.m_sFile, data); // the upload has let go of its file
 	}
 
 	[Fact]
@@ -56,12 +66,12 @@ public class FileTransferTests
 		int nID;
 		string sError;
 
-		List<FileTransferArgs> events = Upload(NewDocInfo("", new byte[] { 1 }), new Service().Url, out nID, out sError);
+		List<FileTransferArgs> events = Upload(new Service().Url, out nID, out sError, NewDocInfo("", new byte[] { 1 }));
 		Assert.Equal(-2, nID);
 		Assert.Equal(FileTransferArgs.EVENT_ERROR, events[1].Type);
 		Assert.Equal("Upload Error:No document name", events[1].Error);
 
-		events = Upload(NewDocInfo("upload.doc", new byte[] { 1 }), "http://localhost:1/Service.asmx", out nID, out sError);
+		events = Upload("http://localhost:1/Service.asmx", out nID, out sError, NewDocInfo("upload.doc", new byte[] { 1 }));
 		Assert.Equal(-4, nID);
 		Assert.Equal(FileTransferArgs.EVENT_ERROR, events[1].Type);
 		Assert.NotEqual("", events[1].Error);
