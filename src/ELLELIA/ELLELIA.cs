@@ -1,11 +1,8 @@
 #define TRACE
 using System;
-using System.Data.SqlTypes;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 
 namespace ELLELIA
 {
