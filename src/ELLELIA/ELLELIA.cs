@@ -200,7 +200,7 @@ namespace ELLELIA
 			
 			try
 			{
-				int r = ws.EndSetDocumentData(res, out sError);
+				int r = ws.EndSetDocumentDataEx(res, out sError);
 				
 				Trace.WriteLine("Ended with: " + r.ToString());
 				
