@@ -323,9 +323,9 @@ namespace Encryption
 			
             RijndaelManaged enc = new RijndaelManaged();
             
-			ICryptoTransform	encryption = enc.CreateDecryptor(key2, key1);
+			ICryptoTransform	decryption = enc.CreateDecryptor(key2, key1);
 
-			return encryption;
+			return decryption;
         }
 
         protected virtual ICryptoTransform GetDecryptor(out string sError)
@@ -344,9 +344,9 @@ namespace Encryption
 			
             RijndaelManaged enc = new RijndaelManaged();
             
-			ICryptoTransform	encryption = enc.CreateDecryptor(key4, key3);
+			ICryptoTransform	decryption = enc.CreateDecryptor(key4, key3);
 
-			return encryption;
+			return decryption;
         }
 
 		public Byte [] Decrypt(Byte [] data, out string sError)
@@ -555,9 +555,9 @@ namespace Encryption
 
             RijndaelManaged 		enc = new RijndaelManaged();
 	         
-			ICryptoTransform		encryption = enc.CreateDecryptor(m_key_DOC, m_IV_DOC);
+			ICryptoTransform		decryption = enc.CreateDecryptor(m_key_DOC, m_IV_DOC);
 
-			return encryption;
+			return decryption;
         }
 
         protected override ICryptoTransform GetEncryptor(out string sError)
@@ -732,9 +732,9 @@ namespace Encryption
 
                 RijndaelManaged enc = new RijndaelManaged();
                 
-				ICryptoTransform	encryption = enc.CreateDecryptor(m_key, m_IV);
+				ICryptoTransform	decryption = enc.CreateDecryptor(m_key, m_IV);
 
-				return encryption;
+				return decryption;
             }
  	}
 }
