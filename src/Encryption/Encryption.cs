@@ -400,7 +400,6 @@ namespace Encryption
 				cs = new CryptoStream(m1, decryption, CryptoStreamMode.Read);
 
 				int		n = 0;
-				int		nTotal = 0;
 
 				const int	nBuffer = 4096;
 				
@@ -419,7 +418,6 @@ namespace Encryption
 					}
 					
 					ms.Write(buffer, 0, n);
-					nTotal += n;
 				}
 				return ms.ToArray();
 			}
