@@ -536,9 +536,9 @@ namespace Encryption
 		private bool		m_bKeysOK = false;
 		
 		
-		public DocEncryption(string s1, string s2, int nX)
+		public DocEncryption(string sD, string sW, int nUserID)
 		{
-			GenerateKeys(s1, s2, nX);
+			GenerateKeys(sD, sW, nUserID);
 		}
 		
         protected override ICryptoTransform GetDecryptor(out string sError)
@@ -575,15 +575,15 @@ namespace Encryption
 			return encryption;
         }
 
-		private bool GenerateKeys(string s1, string s2, int nX)
+		private bool GenerateKeys(string sD, string sW, int nUserID)
 		{
 			StringBuilder		sb = new StringBuilder(1024); 
 					
-			Trnje(s2, s1, nX, sb);
+			Trnje(sW, sD, nUserID, sb);
 			
 			string	sKey = sb.ToString();
 			
-			Trace.WriteLine("ELLELIA.GenerateKey: " + nX.ToString());
+			Trace.WriteLine("ELLELIA.GenerateKey: " + nUserID.ToString());
 			
 			//
 			// calc key to encrypt data key
